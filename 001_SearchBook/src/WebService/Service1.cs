@@ -360,7 +360,133 @@ namespace SearchBook.WebService
         }
     }
 
-    [ServiceContract(Namespace = "http://tempuri.org/")]
+    [DataContract(Name = "BookCase", Namespace = "http://tempuri.org/")]
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class BookCase : INotifyPropertyChanged
+    {
+        private string noField;
+        private string titleField;
+        private string priceField;
+        private string authorField;
+        private string contentsField;
+        private string imageField;
+
+        [DataMember(EmitDefaultValue = false)]
+        public string no
+        {
+            get
+            {
+                return this.noField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.noField, value) != true))
+                {
+                    this.noField = value;
+                    this.RaisePropertyChanged("no");
+                }
+            }
+        }
+
+        [DataMember(EmitDefaultValue = false, Order = 1)]
+        public string title
+        {
+            get
+            {
+                return this.titleField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.titleField, value) != true))
+                {
+                    this.titleField = value;
+                    this.RaisePropertyChanged("title");
+                }
+            }
+        }
+
+        [DataMember(EmitDefaultValue = false, Order = 2)]
+        public string price
+        {
+            get
+            {
+                return this.priceField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.priceField, value) != true))
+                {
+                    this.priceField = value;
+                    this.RaisePropertyChanged("price");
+                }
+            }
+        }
+
+        [DataMember(EmitDefaultValue = false, Order = 3)]
+        public string author
+        {
+            get
+            {
+                return this.authorField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.authorField, value) != true))
+                {
+                    this.authorField = value;
+                    this.RaisePropertyChanged("author");
+                }
+            }
+        }
+
+        [DataMember(EmitDefaultValue = false, Order = 4)]
+        public string contents
+        {
+            get
+            {
+                return this.contentsField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.contentsField, value) != true))
+                {
+                    this.contentsField = value;
+                    this.RaisePropertyChanged("contents");
+                }
+            }
+        }
+
+        [DataMember(EmitDefaultValue = false, Order = 5)]
+        public string image
+        {
+            get
+            {
+                return this.imageField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.imageField, value) != true))
+                {
+                    this.imageField = value;
+                    this.RaisePropertyChanged("image");
+                }
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [ServiceContract(Namespace = "http://tempuri.org/", ConfigurationName = "WebService.Service1Soap")]
     [ServiceKnownType(typeof(WebPage))]
     [ServiceKnownType(typeof(Blog))]
     [ServiceKnownType(typeof(Book))]
@@ -377,7 +503,7 @@ namespace SearchBook.WebService
         ObservableCollection<Book> EndOpenAPI(IAsyncResult result);
 
         [OperationContract(AsyncPattern=true, Action="http://tempuri.org/InsertDbBook", ReplyAction="http://tempuri.org/Service1Soap/InsertDbBookResponse")]
-        IAsyncResult BeginInsertDbBook(string pTitle, string pPrice, string pAuthor, string pContents, string pImageUrl, AsyncCallback callback, object asyncState);
+        IAsyncResult BeginInsertDbBook(string pTitle, string pPrice, string pAuthor, string pContents, string pImage, AsyncCallback callback, object asyncState);
         void EndInsertDbBook(IAsyncResult result);
 
         [OperationContract(AsyncPattern=true, Action="http://tempuri.org/ViewDbBook", ReplyAction="http://tempuri.org/Service1Soap/ViewDbBookResponse")]
@@ -385,11 +511,11 @@ namespace SearchBook.WebService
         ObservableCollection<BookCase> EndViewDbBook(IAsyncResult result);
 
         [OperationContract(AsyncPattern=true, Action="http://tempuri.org/DeleteDbBook", ReplyAction="http://tempuri.org/Service1Soap/DeleteDbBookResponse")]
-        IAsyncResult BeginDeleteDbBook(string pImageUrl, AsyncCallback callback, object asyncState);
+        IAsyncResult BeginDeleteDbBook(string pImage, AsyncCallback callback, object asyncState);
         void EndDeleteDbBook(IAsyncResult result);
 
         [OperationContract(AsyncPattern=true, Action="http://tempuri.org/UpdateDbBook", ReplyAction="http://tempuri.org/Service1Soap/UpdateDbBookResponse")]
-        IAsyncResult BeginUpdateDbBook(string pTitle, string pPrice, string pAuthor, string pContents, string pImageUrl, AsyncCallback callback, object asyncState);
+        IAsyncResult BeginUpdateDbBook(string pTitle, string pPrice, string pAuthor, string pContents, string pImage, AsyncCallback callback, object asyncState);
         void EndUpdateDbBook(IAsyncResult result);
     }
 
@@ -412,6 +538,40 @@ namespace SearchBook.WebService
         private EndOperationDelegate onEndUpdateDbBookDelegate;
         private SendOrPostCallback onUpdateDbBookCompletedDelegate;
         
+        private BeginOperationDelegate onBeginBookApiDelegate;
+
+        private EndOperationDelegate onEndBookApiDelegate;
+
+        private SendOrPostCallback onBookApiCompletedDelegate;
+
+        private BeginOperationDelegate onBeginBlogApiDelegate;
+
+        private EndOperationDelegate onEndBlogApiDelegate;
+
+        private SendOrPostCallback onBlogApiCompletedDelegate;
+
+        private BeginOperationDelegate onBeginWebPageAPIDelegate;
+
+        private EndOperationDelegate onEndWebPageAPIDelegate;
+
+        private SendOrPostCallback onWebPageAPICompletedDelegate;
+
+        public event EventHandler<OpenAPICompletedEventArgs> OpenAPICompleted;
+
+        public event EventHandler<AsyncCompletedEventArgs> InsertDbBookCompleted;
+
+        public event EventHandler<ViewDbBookCompletedEventArgs> ViewDbBookCompleted;
+
+        public event EventHandler<AsyncCompletedEventArgs> DeleteDbBookCompleted;
+
+        public event EventHandler<AsyncCompletedEventArgs> UpdateDbBookCompleted;
+
+        public event EventHandler<BookApiCompletedEventArgs> BookApiCompleted;
+
+        public event EventHandler<BlogApiCompletedEventArgs> BlogApiCompleted;
+
+        public event EventHandler<WebPageAPICompletedEventArgs> WebPageAPICompleted;
+
         public Service1SoapClient()
         {
         }
@@ -487,6 +647,36 @@ namespace SearchBook.WebService
         {
             base.Channel.EndUpdateDbBook(result);
         }
+        public IAsyncResult BeginBookApi(string pQuery, AsyncCallback callback, object asyncState)
+        {
+            return base.Channel.BeginBookApi(pQuery, callback, asyncState);
+        }
+
+        public ObservableCollection<Book> EndBookApi(IAsyncResult result)
+        {
+            return base.Channel.EndBookApi(result);
+        }
+
+        public IAsyncResult BeginBlogApi(string pQuery, AsyncCallback callback, object asyncState)
+        {
+            return base.Channel.BeginBlogApi(pQuery, callback, asyncState);
+        }
+
+        public ObservableCollection<Blog> EndBlogApi(IAsyncResult result)
+        {
+            return base.Channel.EndBlogApi(result);
+        }
+
+        public IAsyncResult BeginWebPageAPI(string pQuery, AsyncCallback callback, object asyncState)
+        {
+            return base.Channel.BeginWebPageAPI(pQuery, callback, asyncState);
+        }
+
+        public ObservableCollection<WebPage> EndWebPageAPI(IAsyncResult result)
+        {
+            return base.Channel.EndWebPageAPI(result);
+        }
+
         #endregion
         
         public void OpenAPIAsync(string pName, string pDisplay, string pStart)
@@ -728,6 +918,251 @@ namespace SearchBook.WebService
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.UpdateDbBookCompleted(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        public void BookApiAsync(string pQuery)
+        {
+            this.BookApiAsync(pQuery, null);
+        }
+
+        public void BookApiAsync(string pQuery, object userState)
+        {
+            if ((this.onBeginBookApiDelegate == null))
+            {
+                this.onBeginBookApiDelegate = new BeginOperationDelegate(this.OnBeginBookApi);
+            }
+            if ((this.onEndBookApiDelegate == null))
+            {
+                this.onEndBookApiDelegate = new EndOperationDelegate(this.OnEndBookApi);
+            }
+            if ((this.onBookApiCompletedDelegate == null))
+            {
+                this.onBookApiCompletedDelegate = new SendOrPostCallback(this.OnBookApiCompleted);
+            }
+            base.InvokeAsync(this.onBeginBookApiDelegate, new object[] {
+                        pQuery}, this.onEndBookApiDelegate, this.onBookApiCompletedDelegate, userState);
+        }
+
+        private IAsyncResult OnBeginBookApi(object[] inValues, AsyncCallback callback, object asyncState)
+        {
+            string pQuery = ((string)(inValues[0]));
+            return ((Service1Soap)(this)).BeginBookApi(pQuery, callback, asyncState);
+        }
+
+        private object[] OnEndBookApi(IAsyncResult result)
+        {
+            ObservableCollection<Book> retVal = ((Service1Soap)(this)).EndBookApi(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void OnBookApiCompleted(object state)
+        {
+            if ((this.BookApiCompleted != null))
+            {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.BookApiCompleted(this, new BookApiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        public void BlogApiAsync(string pQuery)
+        {
+            this.BlogApiAsync(pQuery, null);
+        }
+
+        public void BlogApiAsync(string pQuery, object userState)
+        {
+            if ((this.onBeginBlogApiDelegate == null))
+            {
+                this.onBeginBlogApiDelegate = new BeginOperationDelegate(this.OnBeginBlogApi);
+            }
+            if ((this.onEndBlogApiDelegate == null))
+            {
+                this.onEndBlogApiDelegate = new EndOperationDelegate(this.OnEndBlogApi);
+            }
+            if ((this.onBlogApiCompletedDelegate == null))
+            {
+                this.onBlogApiCompletedDelegate = new SendOrPostCallback(this.OnBlogApiCompleted);
+            }
+            base.InvokeAsync(this.onBeginBlogApiDelegate, new object[] {
+                        pQuery}, this.onEndBlogApiDelegate, this.onBlogApiCompletedDelegate, userState);
+        }
+
+        private IAsyncResult OnBeginBlogApi(object[] inValues, AsyncCallback callback, object asyncState)
+        {
+            string pQuery = ((string)(inValues[0]));
+            return ((Service1Soap)(this)).BeginBlogApi(pQuery, callback, asyncState);
+        }
+
+        private object[] OnEndBlogApi(IAsyncResult result)
+        {
+            ObservableCollection<Blog> retVal = ((Service1Soap)(this)).EndBlogApi(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void OnBlogApiCompleted(object state)
+        {
+            if ((this.BlogApiCompleted != null))
+            {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.BlogApiCompleted(this, new BlogApiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        public void WebPageAPIAsync(string pQuery)
+        {
+            this.WebPageAPIAsync(pQuery, null);
+        }
+
+        public void WebPageAPIAsync(string pQuery, object userState)
+        {
+            if ((this.onBeginWebPageAPIDelegate == null))
+            {
+                this.onBeginWebPageAPIDelegate = new BeginOperationDelegate(this.OnBeginWebPageAPI);
+            }
+            if ((this.onEndWebPageAPIDelegate == null))
+            {
+                this.onEndWebPageAPIDelegate = new EndOperationDelegate(this.OnEndWebPageAPI);
+            }
+            if ((this.onWebPageAPICompletedDelegate == null))
+            {
+                this.onWebPageAPICompletedDelegate = new SendOrPostCallback(this.OnWebPageAPICompleted);
+            }
+            base.InvokeAsync(this.onBeginWebPageAPIDelegate, new object[] {
+                        pQuery}, this.onEndWebPageAPIDelegate, this.onWebPageAPICompletedDelegate, userState);
+        }
+
+        private IAsyncResult OnBeginWebPageAPI(object[] inValues, AsyncCallback callback, object asyncState)
+        {
+            string pQuery = ((string)(inValues[0]));
+            return ((Service1Soap)(this)).BeginWebPageAPI(pQuery, callback, asyncState);
+        }
+
+        private object[] OnEndWebPageAPI(IAsyncResult result)
+        {
+            ObservableCollection<WebPage> retVal = ((Service1Soap)(this)).EndWebPageAPI(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void OnWebPageAPICompleted(object state)
+        {
+            if ((this.WebPageAPICompleted != null))
+            {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.WebPageAPICompleted(this, new WebPageAPICompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class OpenAPICompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        public OpenAPICompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public ObservableCollection<Book> Result
+        {
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return ((ObservableCollection<Book>)(this.results[0]));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class ViewDbBookCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        public ViewDbBookCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public ObservableCollection<BookCase> Result
+        {
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return ((ObservableCollection<BookCase>)(this.results[0]));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class BookApiCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        public BookApiCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public ObservableCollection<Book> Result
+        {
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return ((ObservableCollection<Book>)(this.results[0]));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class BlogApiCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        public BlogApiCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public ObservableCollection<Blog> Result
+        {
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return ((ObservableCollection<Blog>)(this.results[0]));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class WebPageAPICompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        public WebPageAPICompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public ObservableCollection<WebPage> Result
+        {
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return ((ObservableCollection<WebPage>)(this.results[0]));
             }
         }
     }
