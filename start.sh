@@ -18,8 +18,7 @@ service mariadb restart
 mysql -uroot < 002_SearchBookWebService/book.sql
 mysql -uroot -e "ALTER USER root@localhost IDENTIFIED VIA unix_socket OR mysql_native_password USING PASSWORD('YOUR_DB_PASSWORD');"
 
-pkill -f 'NaverOpenApi.exe|fastcgi-mono-server' || true
-nginx -s quit 2>/dev/null || true
+pkill -f 'NaverOpenApi.exe|fastcgi-mono-server|searchbook-nginx.conf' || true
 sleep 1
 
 nohup mono stubs/naver-openapi/bin/Debug/net48/NaverOpenApi.exe 8081 > /tmp/naver-openapi.log 2>&1 &
