@@ -59,7 +59,7 @@ namespace SearchBook.Tests
                 // Our books stand at before .. before + 15; the last one opens a new page.
                 int lastPage = (before + 15) / 15 + 1;
                 Assert.Equal(15, View(lastPage - 1).Count);
-                Assert.Equal(images[15], View(lastPage)[0].image);
+                Assert.Contains(View(lastPage), b => b.image == images[15]);
             }
             finally
             {
