@@ -3,6 +3,9 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 using Xunit;
 
+// Mono reads the proxy's configuration unsafely from two threads at once: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SearchBook.Tests
 {
     // Starts one call of the proxy, as the client's pages do, and waits for its Completed event.
