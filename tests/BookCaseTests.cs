@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using SearchBook.WebService;
@@ -111,6 +112,34 @@ namespace SearchBook.Tests
             Insert("Deleted", image);
             Delete(image);
             Assert.DoesNotContain(All(), b => b.image == image);
+        }
+
+        static void Sql(string statement)
+        {
+            Process mysql = Process.Start("mysql", "-uroot book -e \"" + statement + "\"");
+            mysql.WaitForExit();
+            Assert.Equal(0, mysql.ExitCode);
+        }
+
+        [Fact]
+        public void AFailedInsertUpdateOrDeleteGivesAnError()
+        {
+            // With the table away, each of the service's statements fails in the database.
+            string image = NewImage();
+            Sql("rename table bookcase to bookcase_away");
+            try
+            {
+                Assert.NotNull(Proxy.Wait<AsyncCompletedEventArgs>(h => ws.InsertDbBookCompleted += h,
+                    () => ws.InsertDbBookAsync("Lost", "12000", "Author", "", image)).Error);
+                Assert.NotNull(Proxy.Wait<AsyncCompletedEventArgs>(h => ws.UpdateDbBookCompleted += h,
+                    () => ws.UpdateDbBookAsync("Lost", "12000", "Author", "다 읽음", image)).Error);
+                Assert.NotNull(Proxy.Wait<AsyncCompletedEventArgs>(h => ws.DeleteDbBookCompleted += h,
+                    () => ws.DeleteDbBookAsync(image)).Error);
+            }
+            finally
+            {
+                Sql("rename table bookcase_away to bookcase");
+            }
         }
 
         [Fact]

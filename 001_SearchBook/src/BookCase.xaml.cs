@@ -46,11 +46,13 @@ namespace SearchBook
 
         private void btnGo_Click(object sender, RoutedEventArgs e)
         {
+            // Empty or non-numeric text in the page box leaves the grid as it is.
+            int pageNum;
+            if (!int.TryParse(tbGo.Text, out pageNum)) return;
             // Blanks the grid first because a shorter page fills only its first slots and would
             // leave stale covers behind.
             DataClear();
-            // int.Parse throws on empty or non-numeric text in the page box.
-            ws.ViewDbBookAsync(int.Parse(tbGo.Text));
+            ws.ViewDbBookAsync(pageNum);
         }
         private void DataClear()
         {
@@ -88,13 +90,13 @@ namespace SearchBook
         private void BookCase_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             ImageUnit curImageUnit = sender as ImageUnit;
+            // A slot that a shorter page left "empty" holds no book to open.
+            if (curImageUnit.ImageUrl == "empty") return;
 
             insertbook.txtTitle.Text = curImageUnit.Title;
             insertbook.txtAuthor.Text = curImageUnit.Author;
             insertbook.txtPrice.Text = curImageUnit.Price;
             insertbook.txtContents.Text = curImageUnit.Contents;
-            // Throws when the slot still holds the "empty" sentinel, since that is not an absolute
-            // URI.
             insertbook.imgImage.Source = new BitmapImage(new Uri(curImageUnit.ImageUrl, UriKind.Absolute));
             insertbook.txtHiddenImageUrl.Text = curImageUnit.ImageUrl;
             insertbook.Visibility = Visibility.Visible;

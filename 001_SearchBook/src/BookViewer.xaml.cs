@@ -26,10 +26,11 @@ namespace SearchBook
         /// </summary>
         private void InsertBookCase_Click(object sender, RoutedEventArgs e)
         {
-            // Subscribes on every click, so each later insert completion invokes the handler once
-            // per earlier click.
+            // Detach before attaching so that repeated inserts keep one handler on the client.
+            ws.InsertDbBookCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(ws_InsertDbBookCompleted);
             ws.InsertDbBookCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(ws_InsertDbBookCompleted);
-            ws.InsertDbBookAsync(tbViewerTitle.Text, tbPrice.Text, tbAuthor.Text, "", HiddenImageUrl.Text);
+            // Page shows price and author after their labels; only the values are stored.
+            ws.InsertDbBookAsync(tbViewerTitle.Text, tbPrice.Text.Replace("가격 : ", ""), tbAuthor.Text.Replace("저자 : ", ""), "", HiddenImageUrl.Text);
             // Closes at once without waiting for the reply.
             this.Visibility = Visibility.Collapsed;
         }

@@ -24,7 +24,8 @@ namespace SearchBook
         /// </summary>
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
-            // Adds a handler per click, so repeated deletes stack subscriptions.
+            // Detach before attaching so that repeated deletes keep one handler on the client.
+            ws.DeleteDbBookCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(ws_DeleteDbBookCompleted);
             ws.DeleteDbBookCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(ws_DeleteDbBookCompleted);
             ws.DeleteDbBookAsync(txtHiddenImageUrl.Text);
         }
@@ -40,7 +41,8 @@ namespace SearchBook
         /// </summary>
         private void btnUpdate_Click(object sender, RoutedEventArgs e)
         {
-            // Subscribes again on every click; handlers accumulate on the shared client.
+            // Detach before attaching so that repeated updates keep one handler on the client.
+            ws.UpdateDbBookCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(ws_UpdateDbBookCompleted);
             ws.UpdateDbBookCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(ws_UpdateDbBookCompleted);
             ws.UpdateDbBookAsync(txtTitle.Text, txtPrice.Text, txtAuthor.Text, txtContents.Text, txtHiddenImageUrl.Text);
         }

@@ -334,6 +334,7 @@ namespace SearchBook_WebService
                 }
                 catch (MySqlException e)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -342,6 +343,7 @@ namespace SearchBook_WebService
             }
             catch (MySqlException e)
             {
+                throw;
             }
 
         }
@@ -369,6 +371,7 @@ namespace SearchBook_WebService
                 }
                 catch (MySqlException e)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -377,6 +380,7 @@ namespace SearchBook_WebService
             }
             catch (MySqlException e)
             {
+                throw;
             }
         }
 
@@ -402,6 +406,7 @@ namespace SearchBook_WebService
                 }
                 catch (MySqlException e)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -410,6 +415,7 @@ namespace SearchBook_WebService
             }
             catch (MySqlException e)
             {
+                throw;
             }
         }
     }

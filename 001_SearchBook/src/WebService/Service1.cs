@@ -498,7 +498,7 @@ namespace SearchBook.WebService
     [GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     public partial interface Service1Soap
     {
-        [OperationContract(AsyncPattern=true)]
+        [OperationContract(AsyncPattern=true, Action="http://tempuri.org/OpenAPI", ReplyAction="http://tempuri.org/Service1Soap/OpenAPIResponse")]
         IAsyncResult BeginOpenAPI(string pName, string pDisplay, string pStart, AsyncCallback callback, object asyncState);
         ObservableCollection<Book> EndOpenAPI(IAsyncResult result);
 
