@@ -6,16 +6,16 @@
 set -e
 cd "$(dirname "$0")"
 ROOT=$(pwd)
-SITE=$ROOT/002_SearchBookWebService/src
+SITE=$ROOT/SearchBook_WebService/src
 
-dotnet build -v q -nologo 002_SearchBookWebService/SearchBookWebService.csproj
+dotnet build -v q -nologo SearchBook_WebService/SearchBook_WebService.csproj
 dotnet build -v q -nologo stubs/naver-openapi/NaverOpenApi.csproj
 
 # The service's INSERT sends '' for the INT column `no`: run MariaDB in the non-strict mode of
 # the MySQL servers of that time, and let it accept the service's password for root.
 printf '[mysqld]\nsql_mode=NO_ENGINE_SUBSTITUTION\n' > /etc/mysql/mariadb.conf.d/99-searchbook.cnf
 service mariadb restart
-mysql -uroot < 002_SearchBookWebService/book.sql
+mysql -uroot < SearchBook_WebService/book.sql
 mysql -uroot -e "ALTER USER root@localhost IDENTIFIED VIA unix_socket OR mysql_native_password USING PASSWORD('YOUR_DB_PASSWORD');"
 
 pkill -f 'NaverOpenApi.exe|fastcgi-mono-server|searchbook-nginx.conf' || true
