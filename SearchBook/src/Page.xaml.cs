@@ -93,7 +93,7 @@ namespace SearchBook
 
         }
         //博客单击双击事件
-        private void Grid_Blug_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        private void Grid_Blog_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             if (!singleClick)
             {
@@ -131,18 +131,18 @@ namespace SearchBook
         //按下查找按钮
         void btnSearch_Click(object sender, RoutedEventArgs e)
         {
-            string isbn = txtbox.Text; //获得文本框输入
+            string query = txtbox.Text; //获得文本框输入
             // Detach before attaching so that repeated searches keep one handler on the shared
             // client, not one more per click.
             ws.BookApiCompleted -= new EventHandler<BookApiCompletedEventArgs>(ws_BookApiCompleted);
             ws.BookApiCompleted += new EventHandler<BookApiCompletedEventArgs>(ws_BookApiCompleted);
-            ws.BookApiAsync(isbn);
+            ws.BookApiAsync(query);
             ws.BlogApiCompleted -= new EventHandler<BlogApiCompletedEventArgs>(ws_BlogApiCompleted);
             ws.BlogApiCompleted += new EventHandler<BlogApiCompletedEventArgs>(ws_BlogApiCompleted);
-            ws.BlogApiAsync(isbn);
+            ws.BlogApiAsync(query);
             ws.WebPageAPICompleted -= new EventHandler<WebPageAPICompletedEventArgs>(ws_WebPageAPICompleted);
             ws.WebPageAPICompleted += new EventHandler<WebPageAPICompletedEventArgs>(ws_WebPageAPICompleted);
-            ws.WebPageAPIAsync(isbn);
+            ws.WebPageAPIAsync(query);
 
         }
 
