@@ -139,10 +139,10 @@ namespace SearchBook_WebService
              *  <Target>book(책), book_adv(책 상세검색)</Target>
              *  <Sort>정렬옵션 (String : sim(유사도순), date(출시일순), 기본값 sim)</Sort>
              */
-            string targetURL1 = "http://openapi.naver.com/search?key=YOUR_NAVER_API_KEY&query=" + HttpUtility.UrlEncode(pQuery) + "&display=10&start=1&target=book&sort=sim";
+            string targetURL = "http://openapi.naver.com/search?key=YOUR_NAVER_API_KEY&query=" + HttpUtility.UrlEncode(pQuery) + "&display=10&start=1&target=book&sort=sim";
 
             XDocument document;
-            using (XmlReader xmlReader = XmlReader.Create(targetURL1, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore }))
+            using (XmlReader xmlReader = XmlReader.Create(targetURL, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore }))
             {
                 document = XDocument.Load(xmlReader);
             }
@@ -184,10 +184,10 @@ namespace SearchBook_WebService
              *  <Target>blog(블로그)</Target>
              *  <Sort>정렬옵션 (String : sim(유사도순), date(출시일순), 기본값 sim)</Sort>
              */
-            string targetURL1 = "http://openapi.naver.com/search?key=YOUR_NAVER_API_KEY&query=" + HttpUtility.UrlEncode(pQuery) + "&display=10&start=1&target=blog&sort=sim";
+            string targetURL = "http://openapi.naver.com/search?key=YOUR_NAVER_API_KEY&query=" + HttpUtility.UrlEncode(pQuery) + "&display=10&start=1&target=blog&sort=sim";
 
             XDocument document;
-            using (XmlReader xmlReader = XmlReader.Create(targetURL1, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore }))
+            using (XmlReader xmlReader = XmlReader.Create(targetURL, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore }))
             {
                 document = XDocument.Load(xmlReader);
             }
@@ -221,10 +221,10 @@ namespace SearchBook_WebService
              *  <Target>webkr(웹문서)</Target>
              *  <Sort>정렬옵션 (String : sim(유사도순), date(출시일순), 기본값 sim)</Sort>
              */
-            string targetURL1 = "http://openapi.naver.com/search?key=YOUR_NAVER_API_KEY&query=" + HttpUtility.UrlEncode(pQuery) + "&display=10&start=1&target=webkr&sort=sim";
+            string targetURL = "http://openapi.naver.com/search?key=YOUR_NAVER_API_KEY&query=" + HttpUtility.UrlEncode(pQuery) + "&display=10&start=1&target=webkr&sort=sim";
 
             XDocument document;
-            using (XmlReader xmlReader = XmlReader.Create(targetURL1, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore }))
+            using (XmlReader xmlReader = XmlReader.Create(targetURL, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore }))
             {
                 document = XDocument.Load(xmlReader);
             }
@@ -265,23 +265,23 @@ namespace SearchBook_WebService
              * database = 사용할 테이블
              * */
 
-            string SERVER = string.Format("server={0};user id={1}; password={2}; database=book; pooling=false", strIp, strId, strPass);
+            string strConn = string.Format("server={0};user id={1}; password={2}; database=book; pooling=false", strIp, strId, strPass);
 
             string strSQL = "select * from bookcase limit " + startPage + "," + pageSize;
-            string strSQL2 = "select count(*) from bookcase";
+            string strCountSQL = "select count(*) from bookcase";
             try
             {
-                conn = new MySqlConnection(SERVER);
+                conn = new MySqlConnection(strConn);
                 conn.Open();
 
                 string count;
                 MySqlDataReader reader = null;
                 MySqlCommand cmd = new MySqlCommand(strSQL, conn);
-                MySqlCommand cmd1 = new MySqlCommand(strSQL2, conn);
+                MySqlCommand countCmd = new MySqlCommand(strCountSQL, conn);
 
                 try
                 {
-                    count = cmd1.ExecuteScalar().ToString();
+                    count = countCmd.ExecuteScalar().ToString();
                     reader = cmd.ExecuteReader();
 
                     while (reader.Read())
@@ -313,12 +313,12 @@ namespace SearchBook_WebService
         {
             MySqlConnection conn;
 
-            string SERVER = string.Format("server={0};user id={1}; password={2}; database=book; pooling=false", strIp, strId, strPass);
+            string strConn = string.Format("server={0};user id={1}; password={2}; database=book; pooling=false", strIp, strId, strPass);
 
             string strSQL = "insert into bookcase values('',@title,@price,@author,@contents,@image)";
             try
             {
-                conn = new MySqlConnection(SERVER);
+                conn = new MySqlConnection(strConn);
                 conn.Open();
 
                 MySqlCommand cmd = new MySqlCommand(strSQL, conn);
@@ -353,12 +353,12 @@ namespace SearchBook_WebService
         {
             MySqlConnection conn;
 
-            string SERVER = string.Format("server={0};user id={1}; password={2}; database=book; pooling=false", strIp, strId, strPass);
+            string strConn = string.Format("server={0};user id={1}; password={2}; database=book; pooling=false", strIp, strId, strPass);
 
             string strSQL = "update bookcase set contents=@contents where image=@image";
             try
             {
-                conn = new MySqlConnection(SERVER);
+                conn = new MySqlConnection(strConn);
                 conn.Open();
 
                 MySqlCommand cmd = new MySqlCommand(strSQL, conn);
@@ -389,12 +389,12 @@ namespace SearchBook_WebService
         {
             MySqlConnection conn;
 
-            string SERVER = string.Format("server={0};user id={1}; password={2}; database=book; pooling=false", strIp, strId, strPass);
+            string strConn = string.Format("server={0};user id={1}; password={2}; database=book; pooling=false", strIp, strId, strPass);
 
             string strSQL = "delete from bookcase where image=@image";
             try
             {
-                conn = new MySqlConnection(SERVER);
+                conn = new MySqlConnection(strConn);
                 conn.Open();
 
                 MySqlCommand cmd = new MySqlCommand(strSQL, conn);
